@@ -39,7 +39,7 @@ namespace NorteNor.Events
         public static UserName FromString( string name )
         {
             UserName user = FromSAM( name );
-            if( string.IsNullOrWhiteSpace( user.Name ) )
+            if( string.IsNullOrWhiteSpace( user.Domain ) )
                 user = FromUPN( name );
             return user;
         }

@@ -25,7 +25,7 @@ namespace NorteNor.Events {
 		[Task(4864, "Windows_Logon", "DP_LOGON_CAT_EXT", "$(MC.DP_LOGON_CAT)")]
 		public static class LogonCategory {
 			#region Methods
-			[Event(4865, Severity.Info, "DP_GINA_LOGON_EXT", "$(MC.DP_GINA_LOGON)")]
+			[Event(4865, Severity.Information, "DP_GINA_LOGON_EXT", "$(MC.DP_GINA_LOGON)")]
 			[Guid("C18BBD8E-3986-4607-1301-3951B31536A9")]
 			[ComVisible(true)]
 			public interface GinaLogon {
@@ -46,7 +46,7 @@ namespace NorteNor.Events {
 					NorteNor.Events.LogonEvents.WriteEvent<_GinaLogon>(this, UserDomain, UserName, Credentials, CredentialMask);
 				}
 			}
-			[Event(4866, Severity.Info, "DP_GINA_UNLOCK_EXT", "$(MC.DP_GINA_UNLOCK)")]
+			[Event(4866, Severity.Information, "DP_GINA_UNLOCK_EXT", "$(MC.DP_GINA_UNLOCK)")]
 			[Guid("C18BBD8E-3986-4607-1302-3951B31536A9")]
 			[ComVisible(true)]
 			public interface GinaUnlock {
@@ -67,7 +67,7 @@ namespace NorteNor.Events {
 					NorteNor.Events.LogonEvents.WriteEvent<_GinaUnlock>(this, UserDomain, UserName, Credentials, CredentialMask);
 				}
 			}
-			[Event(4867, Severity.Info, "DP_GINA_LOGON_KIOSK_EXT", "$(MC.DP_GINA_LOGON_KIOSK)")]
+			[Event(4867, Severity.Information, "DP_GINA_LOGON_KIOSK_EXT", "$(MC.DP_GINA_LOGON_KIOSK)")]
 			[Guid("C18BBD8E-3986-4607-1303-3951B31536A9")]
 			[ComVisible(true)]
 			public interface GinaKioskLogon {
@@ -88,7 +88,7 @@ namespace NorteNor.Events {
 					NorteNor.Events.LogonEvents.WriteEvent<_GinaKioskLogon>(this, UserDomain, UserName, Credentials, CredentialMask);
 				}
 			}
-			[Event(4868, Severity.Info, "DP_GINA_UNLOCK_KIOSK_EXT", "$(MC.DP_GINA_UNLOCK_KIOSK)")]
+			[Event(4868, Severity.Information, "DP_GINA_UNLOCK_KIOSK_EXT", "$(MC.DP_GINA_UNLOCK_KIOSK)")]
 			[Guid("C18BBD8E-3986-4607-1304-3951B31536A9")]
 			[ComVisible(true)]
 			public interface GinaKioskUnlock {
@@ -109,7 +109,7 @@ namespace NorteNor.Events {
 					NorteNor.Events.LogonEvents.WriteEvent<_GinaKioskUnlock>(this, UserDomain, UserName, Credentials, CredentialMask);
 				}
 			}
-			[Event(4869, Severity.Info, "DP_GINA_LOCK_EXT", "$(MC.DP_GINA_LOCK)")]
+			[Event(4869, Severity.Information, "DP_GINA_LOCK_EXT", "$(MC.DP_GINA_LOCK)")]
 			[Guid("C18BBD8E-3986-4607-1305-3951B31536A9")]
 			[ComVisible(true)]
 			public interface GinaLock {
@@ -128,7 +128,7 @@ namespace NorteNor.Events {
 					NorteNor.Events.LogonEvents.WriteEvent<_GinaLock>(this, UserName);
 				}
 			}
-			[Event(4870, Severity.Info, "DP_GINA_LOGOFF_EXT", "$(MC.DP_GINA_LOGOFF)")]
+			[Event(4870, Severity.Information, "DP_GINA_LOGOFF_EXT", "$(MC.DP_GINA_LOGOFF)")]
 			[Guid("C18BBD8E-3986-4607-1306-3951B31536A9")]
 			[ComVisible(true)]
 			public interface GinaLogoff {
@@ -147,7 +147,7 @@ namespace NorteNor.Events {
 					NorteNor.Events.LogonEvents.WriteEvent<_GinaLogoff>(this, UserName);
 				}
 			}
-			[Event(4871, Severity.Info, "DP_GINA_LOCK_KIOSK_EXT", "$(MC.DP_GINA_LOCK_KIOSK)")]
+			[Event(4871, Severity.Information, "DP_GINA_LOCK_KIOSK_EXT", "$(MC.DP_GINA_LOCK_KIOSK)")]
 			[Guid("C18BBD8E-3986-4607-1307-3951B31536A9")]
 			[ComVisible(true)]
 			public interface GinaKioskLock {
@@ -166,7 +166,7 @@ namespace NorteNor.Events {
 					NorteNor.Events.LogonEvents.WriteEvent<_GinaKioskLock>(this);
 				}
 			}
-			[Event(4872, Severity.Info, "DP_GINA_LOGOFF_KIOSK_EXT", "$(MC.DP_GINA_LOGOFF_KIOSK)")]
+			[Event(4872, Severity.Information, "DP_GINA_LOGOFF_KIOSK_EXT", "$(MC.DP_GINA_LOGOFF_KIOSK)")]
 			[Guid("C18BBD8E-3986-4607-1308-3951B31536A9")]
 			[ComVisible(true)]
 			public interface GinaKioskLogoff {
@@ -204,7 +204,7 @@ namespace NorteNor.Events {
 					NorteNor.Events.LogonEvents.WriteEvent<_GinaSharedAccountProblem>(this, Description);
 				}
 			}
-			[Event(4874, Severity.Info, "DP_APP_CANNOT_RUN_SAFEMODE_obsolete_EXT", "$(MC.DP_APP_CANNOT_RUN_SAFEMODE_obsolete)")]
+			[Event(4874, Severity.Information, "DP_APP_CANNOT_RUN_SAFEMODE_obsolete_EXT", "$(MC.DP_APP_CANNOT_RUN_SAFEMODE_obsolete)")]
 			[Obsolete]
 			[Guid("C18BBD8E-3986-4607-130A-3951B31536A9")]
 			[ComVisible(true)]

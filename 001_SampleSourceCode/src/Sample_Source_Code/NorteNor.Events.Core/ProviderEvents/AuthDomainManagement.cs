@@ -20,6 +20,8 @@ namespace NorteNor.Events
 			{
 				public void Write(string AuthDomain, string Initiator, string Error, string Message)
 				{
+					UserName initiatorId = UserName.FromString(Initiator);
+					WriteRaw(AuthDomain, initiatorId.Domain, initiatorId.Name, Error, Message);
 				}
 				private _AuthDomainActivationFailure() { }
 				public void WriteRaw(string AuthDomain, string InitiatorDomain, string InitiatorName, string Error, string Message)
@@ -44,6 +46,8 @@ namespace NorteNor.Events
 			{
 				public void Write(string AuthDomain, string Initiator)
 				{
+					UserName initiatorId = UserName.FromString(Initiator);
+					WriteRaw(AuthDomain, initiatorId.Domain, initiatorId.Name);
 				}
 				private _AuthDomainActivationSuccess() { }
 				public void WriteRaw(string AuthDomain, string InitiatorDomain, string InitiatorName)
@@ -68,6 +72,7 @@ namespace NorteNor.Events
 			{
 				public void Write(string Status)
 				{
+					WriteRaw(Status);
 				}
 				private _AuthDomainAdminLogonPolicyStatus() { }
 				public void WriteRaw(string Status)
@@ -92,6 +97,7 @@ namespace NorteNor.Events
 			{
 				public void Write(string Status)
 				{
+					WriteRaw(Status);
 				}
 				private _AuthDomainAdminSessionPolicyStatus() { }
 				public void WriteRaw(string Status)
@@ -116,6 +122,8 @@ namespace NorteNor.Events
 			{
 				public void Write(string AuthDomain, string Initiator, string Error, string Message)
 				{
+					UserName initiatorId = UserName.FromString(Initiator);
+					WriteRaw(AuthDomain, initiatorId.Domain, initiatorId.Name, Error, Message);
 				}
 				private _AuthDomainDeactivationFailure() { }
 				public void WriteRaw(string AuthDomain, string InitiatorDomain, string InitiatorName, string Error, string Message)
@@ -140,6 +148,8 @@ namespace NorteNor.Events
 			{
 				public void Write(string AuthDomain, string Initiator)
 				{
+					UserName initiatorId = UserName.FromString(Initiator);
+					WriteRaw(AuthDomain, initiatorId.Domain, initiatorId.Name);
 				}
 				private _AuthDomainDeactivationSuccess() { }
 				public void WriteRaw(string AuthDomain, string InitiatorDomain, string InitiatorName)
@@ -164,6 +174,7 @@ namespace NorteNor.Events
 			{
 				public void Write(string Status)
 				{
+					WriteRaw(Status);
 				}
 				private _AuthDomainLogonPolicyStatus() { }
 				public void WriteRaw(string Status)
@@ -188,6 +199,7 @@ namespace NorteNor.Events
 			{
 				public void Write(string Status)
 				{
+					WriteRaw(Status);
 				}
 				private _AuthDomainSessionPolicyStatus() { }
 				public void WriteRaw(string Status)
@@ -212,6 +224,7 @@ namespace NorteNor.Events
 			{
 				public void Write(string Status)
 				{
+					WriteRaw(Status);
 				}
 				private _AuthDomainStatus() { }
 				public void WriteRaw(string Status)
@@ -236,6 +249,9 @@ namespace NorteNor.Events
 			{
 				public void Write(string AuthDomain, string User, string Initiator, string Error, string Message)
 				{
+					UserName userId = UserName.FromString(User);
+					UserName initiatorId = UserName.FromString(Initiator);
+					WriteRaw(AuthDomain, userId.Domain, userId.Name, initiatorId.Domain, initiatorId.Name, Error, Message);
 				}
 				private _AuthDomainUserAddFailure() { }
 				public void WriteRaw(string AuthDomain, string UserDomain, string UserName, string InitiatorDomain, string InitiatorName, string Error, string Message)
@@ -260,6 +276,9 @@ namespace NorteNor.Events
 			{
 				public void Write(string AuthDomain, string User, string Initiator)
 				{
+					UserName userId = UserName.FromString(User);
+					UserName initiatorId = UserName.FromString(Initiator);
+					WriteRaw(AuthDomain, userId.Domain, userId.Name, initiatorId.Domain, initiatorId.Name);
 				}
 				private _AuthDomainUserAddSuccess() { }
 				public void WriteRaw(string AuthDomain, string UserDomain, string UserName, string InitiatorDomain, string InitiatorName)
@@ -284,6 +303,7 @@ namespace NorteNor.Events
 			{
 				public void Write(string Status)
 				{
+					WriteRaw(Status);
 				}
 				private _AuthDomainUserLogonPolicyStatus() { }
 				public void WriteRaw(string Status)
@@ -308,6 +328,9 @@ namespace NorteNor.Events
 			{
 				public void Write(string AuthDomain, string User, string Initiator, string Error, string Message)
 				{
+					UserName userId = UserName.FromString(User);
+					UserName initiatorId = UserName.FromString(Initiator);
+					WriteRaw(AuthDomain, userId.Domain, userId.Name, initiatorId.Domain, initiatorId.Name, Error, Message);
 				}
 				private _AuthDomainUserRemoveFailure() { }
 				public void WriteRaw(string AuthDomain, string UserDomain, string UserName, string InitiatorDomain, string InitiatorName, string Error, string Message)
@@ -332,6 +355,9 @@ namespace NorteNor.Events
 			{
 				public void Write(string AuthDomain, string User, string Initiator)
 				{
+					UserName userId = UserName.FromString(User);
+					UserName initiatorId = UserName.FromString(Initiator);
+					WriteRaw(AuthDomain, userId.Domain, userId.Name, initiatorId.Domain, initiatorId.Name);
 				}
 				private _AuthDomainUserRemoveSuccess() { }
 				public void WriteRaw(string AuthDomain, string UserDomain, string UserName, string InitiatorDomain, string InitiatorName)
@@ -356,6 +382,7 @@ namespace NorteNor.Events
 			{
 				public void Write(string Status)
 				{
+					WriteRaw(Status);
 				}
 				private _AuthDomainUserSessionPolicyStatus() { }
 				public void WriteRaw(string Status)
@@ -380,6 +407,10 @@ namespace NorteNor.Events
 			{
 				public void Write(string AuthDomain, string User, uint Credentials, string Initiator, string Error, string Message)
 				{
+					UserName userId = UserName.FromString(User);
+					UserName initiatorId = UserName.FromString(Initiator);
+					Credentials credential = new Credentials(Credentials);
+					WriteRaw(AuthDomain, userId.Domain, userId.Name, credential.Description, initiatorId.Domain, initiatorId.Name, Error, Message, credential.Mask);
 				}
 				private _AuthDomainUserSetCredsFailure() { }
 				public void WriteRaw(string AuthDomain, string UserDomain, string UserName, string Credentials, string InitiatorDomain, string InitiatorName, string Error, string Message, string CredentialMask)
@@ -404,6 +435,10 @@ namespace NorteNor.Events
 			{
 				public void Write(string AuthDomain, string User, uint Credentials, string Initiator)
 				{
+					UserName userId = UserName.FromString(User);
+					UserName initiatorId = UserName.FromString(Initiator);
+					Credentials credential = new Credentials(Credentials);
+					WriteRaw(AuthDomain, userId.Domain, userId.Name, credential.Description, initiatorId.Domain, initiatorId.Name, credential.Mask);
 				}
 				private _AuthDomainUserSetCredsSuccess() { }
 				public void WriteRaw(string AuthDomain, string UserDomain, string UserName, string Credentials, string InitiatorDomain, string InitiatorName, string CredentialMask)
@@ -428,6 +463,10 @@ namespace NorteNor.Events
 			{
 				public void Write(string AuthDomain, string User, uint PolicyType, string PolicyRules, string Initiator, string Error, string Message)
 				{
+					UserName userId = UserName.FromString(User);
+					UserName initiatorId = UserName.FromString(Initiator);
+					Policy policy = new Policy(PolicyRules);
+					WriteRaw(AuthDomain, userId.Domain, userId.Name, policy.Description, initiatorId.Domain, initiatorId.Name, Error, Message, PolicyType.ToString("X"), policy.Mask);
 				}
 				private _AuthDomainUserSetPolicyFailure() { }
 				public void WriteRaw(string AuthDomain, string UserDomain, string UserName, string Policy, string InitiatorDomain, string InitiatorName, string Error, string Message, string PolicyMask, string RuleMask)
@@ -452,6 +491,10 @@ namespace NorteNor.Events
 			{
 				public void Write(string AuthDomain, string User, uint PolicyType, string PolicyRules, string Initiator)
 				{
+					UserName userId = UserName.FromString(User);
+					UserName initiatorId = UserName.FromString(Initiator);
+					Policy policy = new Policy(PolicyRules);
+					WriteRaw(AuthDomain, userId.Domain, userId.Name, policy.Description, initiatorId.Domain, initiatorId.Name, PolicyType.ToString("X"), policy.Mask);
 				}
 				private _AuthDomainUserSetPolicySuccess() { }
 				public void WriteRaw(string AuthDomain, string UserDomain, string UserName, string Policy, string InitiatorDomain, string InitiatorName, string PolicyMask, string RuleMask)
@@ -476,6 +519,9 @@ namespace NorteNor.Events
 			{
 				public void Write(string AuthDomain, string User, string Initiator, string Error, string Message)
 				{
+					UserName userId = UserName.FromString(User);
+					UserName initiatorId = UserName.FromString(Initiator);
+					WriteRaw(AuthDomain, userId.Domain, userId.Name, initiatorId.Domain, initiatorId.Name, Error, Message);
 				}
 				private _AuthDomainUserUpdateFailure() { }
 				public void WriteRaw(string AuthDomain, string UserDomain, string UserName, string InitiatorDomain, string InitiatorName, string Error, string Message)
@@ -500,6 +546,9 @@ namespace NorteNor.Events
 			{
 				public void Write(string AuthDomain, string User, string Initiator)
 				{
+					UserName userId = UserName.FromString(User);
+					UserName initiatorId = UserName.FromString(Initiator);
+					WriteRaw(AuthDomain, userId.Domain, userId.Name, initiatorId.Domain, initiatorId.Name);
 				}
 				private _AuthDomainUserUpdateSuccess() { }
 				public void WriteRaw(string AuthDomain, string UserDomain, string UserName, string InitiatorDomain, string InitiatorName)

@@ -23,6 +23,7 @@ namespace NorteNor.Events
 			{
 				public void Write(string UsersAllowed)
 				{
+					WriteRaw(UsersAllowed);
 				}
 				private _LicenseQuotaExceeded() {}
 				public void WriteRaw(string UsersAllowed)
@@ -50,6 +51,7 @@ namespace NorteNor.Events
 			{
 				public void Write(string UsersAllowed, string TotalUsersAllowed)
 				{
+					WriteRaw(UsersAllowed, TotalUsersAllowed);
 				}
 				private _LicenseQuotaNearExceeded() {}
 				public void WriteRaw(string UsersAllowed, string TotalUsersAllowed)
@@ -77,6 +79,7 @@ namespace NorteNor.Events
 			{
 				public void Write(string Status)
 				{
+					WriteRaw(Status);
 				}
 				private _LicenseStatus() {}
 				public void WriteRaw(string Status)
@@ -104,6 +107,7 @@ namespace NorteNor.Events
 			{
 				public void Write()
 				{
+					WriteRaw();
 				}
 				private _LicenseUpgradedToStandard() {}
 				public void WriteRaw()
@@ -131,6 +135,8 @@ namespace NorteNor.Events
 			{
 				public void Write(string LicenseId, string UsersAllowed, string Initiator, string TotalUsersAllowed)
 				{
+					UserName initiatorId = UserName.FromString(Initiator);
+					WriteRaw(LicenseId, UsersAllowed, initiatorId.Domain, initiatorId.Name, TotalUsersAllowed);
 				}
 				private _LicenseDeactivationSuccess() {}
 				public void WriteRaw(string LicenseId, string UsersAllowed, string InitiatorDomain, string InitiatorName, string TotalUsersAllowed)
@@ -158,6 +164,8 @@ namespace NorteNor.Events
 			{
 				public void Write(string LicenseId, string UsersAllowed, string Initiator, string TotalUsersAllowed)
 				{
+					UserName initiatorId = UserName.FromString(Initiator);
+					WriteRaw(LicenseId, UsersAllowed, initiatorId.Domain, initiatorId.Name, TotalUsersAllowed);
 				}
 				private _LicenseActivationSuccess() {}
 				public void WriteRaw(string LicenseId, string UsersAllowed, string InitiatorDomain, string InitiatorName, string TotalUsersAllowed)
@@ -185,6 +193,8 @@ namespace NorteNor.Events
 			{
 				public void Write(string Initiator, string TotalUsersAllowed)
 				{
+					UserName initiatorId = UserName.FromString(Initiator);
+					WriteRaw(initiatorId.Domain, initiatorId.Name, TotalUsersAllowed);
 				}
 				private _LicenseActivationFailure() {}
 				public void WriteRaw(string InitiatorDomain, string InitiatorName, string TotalUsersAllowed)
@@ -212,6 +222,7 @@ namespace NorteNor.Events
 			{
 				public void Write(string ProductName, string ProductVersion)
 				{
+					WriteRaw(ProductName, ProductVersion);
 				}
 				private _SoftwareInstalled() {}
 				public void WriteRaw(string ProductName, string ProductVersion)
@@ -239,6 +250,7 @@ namespace NorteNor.Events
 			{
 				public void Write(string ProductName, string ProductVersion)
 				{
+					WriteRaw(ProductName, ProductVersion);
 				}
 				private _SoftwareUninstalled() {}
 				public void WriteRaw(string ProductName, string ProductVersion)
@@ -263,6 +275,7 @@ namespace NorteNor.Events
 			{
 				public void Write(string Products)
 				{
+					WriteRaw(Products);
 				}
 				private _ProductsStatus() { }
 				public void WriteRaw(string Products)
@@ -287,6 +300,7 @@ namespace NorteNor.Events
 			{
 				public void Write(string Applications)
 				{
+					WriteRaw(Applications);
 				}
 				private _ApplicationsStatus() { }
 				public void WriteRaw(string Applications)

@@ -20,6 +20,10 @@ namespace NorteNor.Events
 			{
 				public void Write(string Vendor, uint Credential, string User, string Initiator)
 				{
+					UserName userId = UserName.FromString(User);
+					UserName initiatorId = UserName.FromString(Initiator);
+					Credentials credential = new Credentials(Credential);
+					WriteRaw(Vendor, credential.Description, userId.Domain, userId.Name, initiatorId.Domain, initiatorId.Name, credential.Mask);
 				}
 				private _OTPProvisionSuccess() { }
 				public void WriteRaw(string Vendor, string Credential, string UserDomain, string UserName, string InitiatorDomain, string InitiatorName, string CredentialMask)
@@ -44,6 +48,9 @@ namespace NorteNor.Events
 			{
 				public void Write(string User, string Initiator, string Error)
 				{
+					UserName userId = UserName.FromString(User);
+					UserName initiatorId = UserName.FromString(Initiator);
+					WriteRaw(userId.Domain, userId.Name, initiatorId.Domain, initiatorId.Name, Error);
 				}
 				private _OTPProvisionFailure() { }
 				public void WriteRaw(string UserDomain, string UserName, string InitiatorDomain, string InitiatorName, string Error)
@@ -68,6 +75,10 @@ namespace NorteNor.Events
 			{
 				public void Write(string Vendor, uint Credential, string User, string Initiator)
 				{
+					UserName userId = UserName.FromString(User);
+					UserName initiatorId = UserName.FromString(Initiator);
+					Credentials credential = new Credentials(Credential);
+					WriteRaw(Vendor, credential.Description, userId.Domain, userId.Name, initiatorId.Domain, initiatorId.Name, credential.Mask);
 				}
 				private _OTPGenerationSuccess() { }
 				public void WriteRaw(string Vendor, string Credential, string UserDomain, string UserName, string InitiatorDomain, string InitiatorName, string CredentialMask)
@@ -92,6 +103,9 @@ namespace NorteNor.Events
 			{
 				public void Write(string User, string Initiator, string Error)
 				{
+					UserName userId = UserName.FromString(User);
+					UserName initiatorId = UserName.FromString(Initiator);
+					WriteRaw(userId.Domain, userId.Name, initiatorId.Domain, initiatorId.Name, Error);
 				}
 				private _OTPGenerationFailure() { }
 				public void WriteRaw(string UserDomain, string UserName, string InitiatorDomain, string InitiatorName, string Error)
@@ -116,6 +130,10 @@ namespace NorteNor.Events
 			{
 				public void Write(string Vendor, uint Credential, string User, string Initiator)
 				{
+					UserName userId = UserName.FromString(User);
+					UserName initiatorId = UserName.FromString(Initiator);
+					Credentials credential = new Credentials(Credential);
+					WriteRaw(Vendor, credential.Description, userId.Domain, userId.Name, initiatorId.Domain, initiatorId.Name, credential.Mask);
 				}
 				private _OTPDeleteSuccess() { }
 				public void WriteRaw(string Vendor, string Credential, string UserDomain, string UserName, string InitiatorDomain, string InitiatorName, string CredentialMask)
@@ -140,6 +158,9 @@ namespace NorteNor.Events
 			{
 				public void Write(string User, string Initiator, string Error)
 				{
+					UserName userId = UserName.FromString(User);
+					UserName initiatorId = UserName.FromString(Initiator);
+					WriteRaw(userId.Domain, userId.Name, initiatorId.Domain, initiatorId.Name, Error);
 				}
 				private _OTPDeleteFailure() { }
 				public void WriteRaw(string UserDomain, string UserName, string InitiatorDomain, string InitiatorName, string Error)

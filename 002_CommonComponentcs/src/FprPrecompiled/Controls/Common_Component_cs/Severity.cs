@@ -13,7 +13,7 @@ namespace NorteNor.Events.Common
     [XmlEnum("win:Warning")]
     Warning = 3,
     [XmlEnum("win:Informational")]
-    Success = 4,
+    Information = 4,
     [XmlEnum("win:Verbose")]
     Verbose = 5
   }

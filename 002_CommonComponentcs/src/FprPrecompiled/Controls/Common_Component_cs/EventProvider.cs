@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using System.Runtime.InteropServices;
 using NorteNor.Common;
 using EtwProvider = System.Diagnostics.Eventing.EventProvider;
 using EventDescriptor = System.Diagnostics.Eventing.EventDescriptor;

@@ -36,9 +36,12 @@ namespace NorteNor.Events.Common
     public object Get(object id)
     {
       var name = id as string;
-      return Create(name != null
-        ? events.FirstOrDefault(type => type.GetInterfaces().Any(i => i.Name == name))
-        : events.FirstOrDefault(type => EventOf(type).value == Convert.ToInt32(id)));
+      if (name != null)
+      {
+        return Create(events.FirstOrDefault(type => type.GetInterfaces().Any(i => i.Name == name)));
+      }
+      var value = Convert.ToInt32(id);
+      return Create(events.FirstOrDefault(type => EventOf(type).value == value));
     }
 
     public object GetByIID(Guid uuid)

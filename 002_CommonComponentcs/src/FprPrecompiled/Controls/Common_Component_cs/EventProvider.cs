@@ -78,11 +78,8 @@ namespace NorteNor.Events.Common
       {
         var descriptor = new EventDescriptor(info.value, 0, (byte)Channel.Op, (byte)info.level, 0, task.value, (long)Keyword.All);
         etw = etw ?? new EtwProvider(typeof(T).GUID);
-        if (activity.HasValue)
-        {
-          var id = activity.Value;
-          EtwProvider.SetActivityId(ref id);
-        }
+        var id = activity ?? Guid.Empty;
+        EtwProvider.SetActivityId(ref id);
         etw.WriteEvent(ref descriptor, values);
       }
       else

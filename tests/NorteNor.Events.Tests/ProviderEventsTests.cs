@@ -18,9 +18,9 @@ namespace NorteNor.Events.Tests
     public void AuthDomainPolicyEventCarriesThePolicy()
     {
       var evt = (CoreEvents.AuthDomainManagement.AuthDomainUserSetPolicySuccess)provider.Get("AuthDomainUserSetPolicySuccess");
-      evt.Write("ad1", @"ACME\alice", 1, "Password;Fingerprint", @"ACME\bob");
-      Assert.Equal(new[] { "ad1", "ACME", "alice", "Password\nOR: Fingerprint", "ACME", "bob", "1", "0000000000000001,0000000000000002" },
-        log.Newest().ReplacementStrings);
+      evt.Write("ad1", @"ACME\alice", 1, "Password;Fingerprint;5", @"ACME\bob");
+      Assert.Equal(new[] { "ad1", "ACME", "alice", "Password\nOR: Fingerprint\nOR: Password AND Smartcard", "ACME", "bob", "1",
+        "0000000000000001,0000000000000002,0000000000000005" }, log.Newest().ReplacementStrings);
     }
 
     [Fact]

@@ -36,6 +36,6 @@ namespace NorteNor.Events
             _rules = rules.Split(" ,;\t\r\n|".ToCharArray(), StringSplitOptions.RemoveEmptyEntries ).Select( s => new Credentials( s ) ).ToArray();
         }
 
-        public static string CredMaskToRule( Credentials cred ) { return cred.Description.Replace( ",", " AND " ); }
+        public static string CredMaskToRule( Credentials cred ) { return cred.Description.Replace( ", ", " AND " ); }
     }
 }

@@ -24,6 +24,15 @@ namespace NorteNor.Events.Tests
     }
 
     [Fact]
+    public void NullNamesAndRulesAreWrittenEmpty()
+    {
+      // A native caller's NULL BSTR, COM's empty string, reaches Write as null.
+      var evt = (CoreEvents.AuthDomainManagement.AuthDomainUserSetPolicySuccess)provider.Get("AuthDomainUserSetPolicySuccess");
+      evt.Write("ad1", null, 1, null, null);
+      Assert.Equal(new[] { "ad1", "", "", "", "", "", "1", "" }, log.Newest().ReplacementStrings);
+    }
+
+    [Fact]
     public void DeploymentEventCarriesTheInitiator()
     {
       var evt = (CoreEvents.Deployment.LicenseActivationSuccess)provider.Get("LicenseActivationSuccess");

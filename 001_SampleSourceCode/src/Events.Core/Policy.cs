@@ -33,7 +33,7 @@ namespace NorteNor.Events
         }
         public Policy( string rules )
         {
-            _rules = rules.Split(" ,;\t\r\n|".ToCharArray(), StringSplitOptions.RemoveEmptyEntries ).Select( s => new Credentials( s ) ).ToArray();
+            _rules = ( rules ?? "" ).Split(" ,;\t\r\n|".ToCharArray(), StringSplitOptions.RemoveEmptyEntries ).Select( s => new Credentials( s ) ).ToArray();
         }
 
         public static string CredMaskToRule( Credentials cred ) { return cred.Description.Replace( ", ", " AND " ); }

@@ -10,7 +10,7 @@ namespace NorteNor.Events
 
         public static UserName FromSAM( string samName )
         {
-            var names = samName.Split( "\\".ToCharArray() );
+            var names = ( samName ?? "" ).Split( "\\".ToCharArray() );
             switch( names.Length )
             {
                 case 0:
@@ -24,7 +24,7 @@ namespace NorteNor.Events
 
         public static UserName FromUPN( string samName )
         {
-            var names = samName.Split( "@".ToCharArray() );
+            var names = ( samName ?? "" ).Split( "@".ToCharArray() );
             switch( names.Length )
             {
                 case 0:

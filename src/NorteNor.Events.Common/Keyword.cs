@@ -2,6 +2,6 @@ namespace NorteNor.Events.Common
 {
   public enum Keyword : long
   {
-    All = -0x7FFFFFFFFFFFFFFFL - 1L
+    All = long.MinValue
   }
 }

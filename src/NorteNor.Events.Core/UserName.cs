@@ -22,9 +22,9 @@ namespace NorteNor.Events
             }
         }
 
-        public static UserName FromUPN( string samName )
+        public static UserName FromUPN( string upnName )
         {
-            var names = ( samName ?? "" ).Split( "@".ToCharArray() );
+            var names = ( upnName ?? "" ).Split( "@".ToCharArray() );
             switch( names.Length )
             {
                 case 0:

@@ -52,8 +52,20 @@ public static class Program
       return 1;
     }
     var method = evt.GetType().GetMethod(args[2]);
-    var values = method.GetParameters().Select((parameter, i) => Convert.ChangeType(args[3 + i], parameter.ParameterType)).ToArray();
+    var parameters = method != null ? method.GetParameters() : null;
+    if (parameters == null || args.Length - 3 < parameters.Length)
+    {
+      Console.Error.WriteLine("usage: WriteEvents {0} {1} {2}", args[0], args[1],
+        parameters == null ? "<Write|WriteRaw> [arguments...]" : args[2] + " " + string.Join(" ", parameters.Select(parameter => parameter.Name)));
+      return 2;
+    }
+    var values = parameters.Select((parameter, i) => Convert.ChangeType(args[3 + i], parameter.ParameterType)).ToArray();
     method.Invoke(evt, values);
+    if (Utils.IsVistaOrHigher())
+    {
+      Console.WriteLine("{0} written to the event tracing channel", args[1]);
+      return 0;
+    }
 
     var log = new EventLog(providerType.GetCustomAttributesWithInterfaces<ClassicLogAttribute>(true).First().Log);
     var entry = log.Entries[log.Entries.Count - 1];
